@@ -4,6 +4,7 @@ using Landeno.View.Configuration;
 using Landeno.View.Desktop.View;
 using Landeno.View.Evaluation;
 using Landeno.View.Payment;
+using Landeno.ViewModal;
 
 namespace Landeno
 {
@@ -38,6 +39,16 @@ namespace Landeno
             MainFrame.Navigate(new PaypalPage());
         }
 
+        private void Amazon_Click(object sender, RoutedEventArgs e)
+        {
+            MainFrame.Navigate(new AmazonPage());
+        }
+
+        private void Ebay_Click(object sender, RoutedEventArgs e)
+        {
+            MainFrame.Navigate(new EbayPage());
+        }
+
         private void Portokasse_Click(object sender, RoutedEventArgs e)
         {
             MainFrame.Navigate(new PortokassePage());
@@ -67,6 +78,13 @@ namespace Landeno
             MainFrame.Navigate(page);
         }
 
+        private void Reichweite_Click(object sender, RoutedEventArgs e)
+        {
+            PageStatistikReichweite page = new PageStatistikReichweite();
+            page.window_Activated();
+            MainFrame.Navigate(page);
+        }
+
         private void Info_Click(object sender, RoutedEventArgs e)
         {
             PageInfo page = new PageInfo();
@@ -78,6 +96,16 @@ namespace Landeno
         {
             WindowCoreClass.wndProfil = new WindowProfile();
             WindowCoreClass.wndProfil.Show();
+        }
+
+        private void Settings_Click(object sender, RoutedEventArgs e)
+        {
+            MainFrame.Navigate(new PageSettings());
+        }
+
+        private void LogFile_Click(object sender, RoutedEventArgs e)
+        {
+            new WindowLogFile().Show();
         }
     }
 }

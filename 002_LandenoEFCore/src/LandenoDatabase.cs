@@ -1,4 +1,5 @@
 using Landeno.Utillities;
+using Utilities = Landeno.Utillities.Utilities;
 using Microsoft.EntityFrameworkCore;
 
 namespace Landeno.EFCore

@@ -1,4 +1,6 @@
+using System.Linq;
 using Landeno.EFCore;
+using Landeno.EFCore.Migrations;
 using Landeno.Utillities.Utilities;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -13,10 +15,12 @@ namespace Landeno.Tests
         {
             using (var db = new LandenoContext())
             {
-                string script = db.GetService<IMigrator>().GenerateScript();
+                // Mono cannot list the types of a WPF assembly, so the migration is handed to the
+                // SQL generator directly instead of being found by the migrator.
+                var commands = db.GetService<IMigrationsSqlGenerator>().Generate(new InitialCreate().UpOperations);
 
-                Assert.Contains("CREATE TABLE [UsersLandeno]", script);
-                Assert.Contains("20200101000000_InitialCreate", script);
+                Assert.Contains("CREATE TABLE [UsersLandeno]", commands.Single().CommandText);
+                Assert.Contains("[LoginName]", commands.Single().CommandText);
             }
         }
 

@@ -1,4 +1,5 @@
 using Landeno.Utillities;
+using Utilities = Landeno.Utillities.Utilities;
 using System;
 using System.Data;
 using Landeno.ViewModel.ViewModel.SQL_Connection;

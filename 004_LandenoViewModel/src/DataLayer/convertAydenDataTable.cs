@@ -58,7 +58,7 @@ namespace Landeno.ViewModel.DataLayer
             }
             // The connection has to be open before SetTimeRange and the invoice lookups further
             // down.
-            if (!SQLClient.Initialize(Landeno.Utillities.Settings.StrServer, Landeno.Utillities.Settings.StrUser, Landeno.Utillities.Settings.StrPass, Landeno.Utillities.Settings.StrDBName))
+            if (!SQLClient.Initialize(Settings.StrServer, Settings.StrUser, Settings.StrPass, Settings.StrDBName))
             {
                 MessageBox.Show("Keine Verbindung zur Datenbank", "Landeno Controlling Solution");
                 Mouse.OverrideCursor = null;
@@ -201,18 +201,18 @@ namespace Landeno.ViewModel.DataLayer
                                     // invoice number instead takes the prefix for both fields.
                                     // With an empty prefix, both fields keep the values from the
                                     // previous row.
-                                    if ((Landeno.Utillities.Settings.StrBuchungskreisRechnungen.Length > 0) && !int.TryParse(invoiceNumber, out numericInvoiceNumber))
+                                    if ((Settings.StrBuchungskreisRechnungen.Length > 0) && !int.TryParse(invoiceNumber, out numericInvoiceNumber))
                                     {
-                                        documentNumber = invoiceNumber.Substring(Landeno.Utillities.Settings.StrBuchungskreisRechnungen.Length);
-                                        numberRange = invoiceNumber.Substring(0, Landeno.Utillities.Settings.StrBuchungskreisRechnungen.Length);
+                                        documentNumber = invoiceNumber.Substring(Settings.StrBuchungskreisRechnungen.Length);
+                                        numberRange = invoiceNumber.Substring(0, Settings.StrBuchungskreisRechnungen.Length);
                                     }
-                                    else if (Landeno.Utillities.Settings.StrBuchungskreisRechnungen.Length > 0)
+                                    else if (Settings.StrBuchungskreisRechnungen.Length > 0)
                                     {
-                                        documentNumber = Landeno.Utillities.Settings.StrBuchungskreisRechnungen;
-                                        numberRange = Landeno.Utillities.Settings.StrBuchungskreisRechnungen;
+                                        documentNumber = Settings.StrBuchungskreisRechnungen;
+                                        numberRange = Settings.StrBuchungskreisRechnungen;
                                     }
-                                    debitAccount = Landeno.Utillities.Settings.StrAydenKonto;
-                                    creditAccount = Landeno.Utillities.Settings.StrAydenKunde;
+                                    debitAccount = Settings.StrAydenKonto;
+                                    creditAccount = Settings.StrAydenKunde;
                                     bookingText = "Zahlung " + customer;
                                     additionalInfo = orderNumber;
                                     if (double.TryParse(transactionAmount, out parsed))
@@ -225,10 +225,10 @@ namespace Landeno.ViewModel.DataLayer
                                     // so a semicolon inside a customer name or order number would
                                     // shift every later field.
                                     table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", transactionDate, ";", bookingDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";", bookingText, ";", amount, ";", debitAccount, ";", creditAccount, ";1;", amountEuro, ";KST;KTR;EUR;", orderNumber }).Split(new char[] { ';' }));
-                                    if (Landeno.Utillities.Settings.bAydenGebührenDarstellen)
+                                    if (Settings.bAydenGebührenDarstellen)
                                     {
-                                        debitAccount = Landeno.Utillities.Settings.StrAydenGebühr;
-                                        creditAccount = Landeno.Utillities.Settings.StrAydenKonto;
+                                        debitAccount = Settings.StrAydenGebühr;
+                                        creditAccount = Settings.StrAydenKonto;
                                         bookingText = "Gebühren " + customer;
                                         sum = 0.0;
                                         // The fee is read from the cell at index 20 only; the loop
@@ -248,8 +248,8 @@ namespace Landeno.ViewModel.DataLayer
                                         // The euro column still holds the payment amount, not the
                                         // fee.
                                         table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", transactionDate, ";", bookingDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";", bookingText, ";", amount, ";", debitAccount, ";", creditAccount, ";1;", amountEuro, ";KST;KTR;EUR;", additionalInfo }).Split(new char[] { ';' }));
-                                        debitAccount = Landeno.Utillities.Settings.StrAydenKonto;
-                                        creditAccount = Landeno.Utillities.Settings.StrAydenGebühr;
+                                        debitAccount = Settings.StrAydenKonto;
+                                        creditAccount = Settings.StrAydenGebühr;
                                         // The second fee row books the same amount with debit and
                                         // credit swapped.
                                         bookingText = "Gebühren zu Ebay " + customer;
@@ -297,10 +297,10 @@ namespace Landeno.ViewModel.DataLayer
                                     // The prefix length comes from the credit-note range setting.
                                     // An invoice number shorter than that prefix makes Substring
                                     // throw.
-                                    numberRange = invoiceNumber.Substring(0, Landeno.Utillities.Settings.StrBuchungskreisGutschriften.Length);
+                                    numberRange = invoiceNumber.Substring(0, Settings.StrBuchungskreisGutschriften.Length);
                                 }
-                                debitAccount = Landeno.Utillities.Settings.StrAydenKunde;
-                                creditAccount = Landeno.Utillities.Settings.StrAydenKonto;
+                                debitAccount = Settings.StrAydenKunde;
+                                creditAccount = Settings.StrAydenKonto;
                                 bookingText = "Erstattung " + customer;
                                 additionalInfo = orderNumber;
                                 sum = 0.0;
@@ -329,10 +329,10 @@ namespace Landeno.ViewModel.DataLayer
                                     amount = StringUtil.ConvertToString(sum, 2);
                                     amountEuro = row[16].ToString();
                                     table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", transactionDate, ";", bookingDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";", bookingText, ";", amount, ";", debitAccount, ";", creditAccount, ";1;", amountEuro, ";KST;KTR;EUR;", orderNumber }).Split(new char[] { ';' }));
-                                    if (Landeno.Utillities.Settings.bAydenGebührenDarstellen)
+                                    if (Settings.bAydenGebührenDarstellen)
                                     {
-                                        debitAccount = Landeno.Utillities.Settings.StrAydenKonto;
-                                        creditAccount = Landeno.Utillities.Settings.StrAydenGebühr;
+                                        debitAccount = Settings.StrAydenKonto;
+                                        creditAccount = Settings.StrAydenGebühr;
                                         bookingText = "Gutschrift Gebühren " + customer;
                                         sum = 0.0;
                                         for (int column = 20; column < 21; column++)
@@ -357,8 +357,8 @@ namespace Landeno.ViewModel.DataLayer
                     counter++;
                     documentNumber = bookingDate.Year.ToString() + bookingDate.Month.ToString() + bookingDate.Day.ToString() + counter.ToString();
                     numberRange = "AT";
-                    debitAccount = Landeno.Utillities.Settings.StrAydenTransit;
-                    creditAccount = Landeno.Utillities.Settings.StrAydenKonto;
+                    debitAccount = Settings.StrAydenTransit;
+                    creditAccount = Settings.StrAydenKonto;
                     bookingText = "Banktransfer";
                     amountEuro = amount = row["Betrag"].ToString();
                     // The payout total is static dashboard state and is never reset here, so
@@ -380,8 +380,8 @@ namespace Landeno.ViewModel.DataLayer
                 // empty.
                 firstDate = Convert.ToDateTime(DateTimeUtil.ConvertDateTimeToShortString(transactionDate, true));
                 lastDate = Convert.ToDateTime(DateTimeUtil.ConvertDateTimeToShortString(transactionDate, true));
-                debitAccount = Landeno.Utillities.Settings.StrAydenKonto;
-                creditAccount = Landeno.Utillities.Settings.StrAydenKunde;
+                debitAccount = Settings.StrAydenKonto;
+                creditAccount = Settings.StrAydenKunde;
                 DateTime summaryDate = (firstDate < lastDate) ? lastDate : firstDate;
                 // The summary rows reuse range, number and order number from the last processed
                 // row. The sum is written with the default double format, not the two-decimal
@@ -392,8 +392,8 @@ namespace Landeno.ViewModel.DataLayer
             {
                 firstDate = Convert.ToDateTime(DateTimeUtil.ConvertDateTimeToShortString(transactionDate, true));
                 lastDate = Convert.ToDateTime(DateTimeUtil.ConvertDateTimeToShortString(transactionDate, true));
-                debitAccount = Landeno.Utillities.Settings.StrAydenKunde;
-                creditAccount = Landeno.Utillities.Settings.StrAydenKonto;
+                debitAccount = Settings.StrAydenKunde;
+                creditAccount = Settings.StrAydenKonto;
                 DateTime summaryDate = (firstDate < lastDate) ? lastDate : firstDate;
                 // The refund summary is written even when no refund occurred, with an amount of
                 // zero.

@@ -1,5 +1,4 @@
 using DevExpress.Mvvm;
-using DevExpress.Mvvm.POCO;
 using System.Security;
 using Landeno.Model.Setting;
 

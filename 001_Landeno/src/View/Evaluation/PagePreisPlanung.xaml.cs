@@ -88,13 +88,13 @@ namespace Landeno.View.Evaluation
 
         private void CBVersandart_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            foreach (DataRow drRow in ViewModel.ViewModel.SQL_Connection.SQLClient.GetShippingTypes(true, true).Rows)
+            foreach (DataRow drRow in ViewModel.ViewModel.SQL_Connection.SQLClient.GetShippingTypeDataTable().Rows)
             {
                 // Matches by display text; if several rows share a name, the last match sets the
                 // cost.
-                if (drRow["Versandart"].ToString() == CBVersandart.Text)
+                if (drRow["Versandart"].ToString() == CBVersandart.SelectedValue?.ToString())
                 {
-                    TBVersandkosten.Text = drRow["Preis"].ToString();
+                    TBVersandkosten.Text = drRow["VKPreis"].ToString();
                 }
             }
         }

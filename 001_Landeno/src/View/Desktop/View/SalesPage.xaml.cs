@@ -1,5 +1,6 @@
 using Landeno.ViewModel.DataLayer;
 using Landeno.ViewModel.ViewModel;
+using SQL_Connection = Landeno.ViewModel.ViewModel.SQL_Connection;
 using System;
 using System.Data;
 using System.Linq;

@@ -1,0 +1,7 @@
+namespace Landeno.Model
+{
+    public class StringPropertyModel
+    {
+        public string MyDataProperty { get; set; }
+    }
+}
