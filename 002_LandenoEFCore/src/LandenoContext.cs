@@ -11,7 +11,7 @@ namespace Landeno.EFCore
         {
             // Every context instance connects to this LocalDB database; no options are passed in
             // from outside.
-            optionsBuilder.UseSqlServer("Server=(LocalDB)\\MSSQLLocalDB; Database=budabase; Trusted_Connection = False");
+            optionsBuilder.UseSqlServer("Server=(LocalDB)\\MSSQLLocalDB; Database=budabase; Trusted_Connection = True");
             base.OnConfiguring(optionsBuilder);
         }
     }

@@ -23,6 +23,9 @@ namespace Landeno.View
         {
             WindowCoreClass.wndMain = new MainWindow();
             CoreClass.currentMainWindow = WindowCoreClass.wndMain;
+            // Pages create StartWindows that are never shown, so the program ends with the main window.
+            Application.Current.MainWindow = WindowCoreClass.wndMain;
+            Application.Current.ShutdownMode = ShutdownMode.OnMainWindowClose;
             WindowCoreClass.wndMain.Show();
         }
     }

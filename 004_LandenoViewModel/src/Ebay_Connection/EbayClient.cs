@@ -21,7 +21,7 @@ namespace Landeno.ViewModel.Ebay_Connection {
 
             // Configure eBay API interface
 
-            eBayAPIInterfaceClient _eBayAPIInterfaceService = new eBayAPIInterfaceClient();
+            eBayAPIInterfaceClient _eBayAPIInterfaceService = new eBayAPIInterfaceClient("eBayAPI", requestURL);
 
             // The token and the app, dev and cert IDs travel in the SOAP header, which the call
             // takes by ref.
@@ -67,7 +67,7 @@ namespace Landeno.ViewModel.Ebay_Connection {
 
             // Configure eBay API interface
 
-            eBayAPIInterfaceClient _eBayAPIInterfaceService = new eBayAPIInterfaceClient();
+            eBayAPIInterfaceClient _eBayAPIInterfaceService = new eBayAPIInterfaceClient("eBayAPI", requestURL);
 
             CustomSecurityHeaderType _custSecHeader = new CustomSecurityHeaderType {
                 eBayAuthToken = "yourToken",

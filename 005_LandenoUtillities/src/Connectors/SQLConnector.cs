@@ -23,7 +23,10 @@ namespace Landeno.Utillities.Connectors
         public static List<Database> GetSqlServerInstanceDataBases(string strServerName)
         {
             List<Database> databases = new List<Database>();
-            foreach (Database db in new Server(strServerName).Databases)
+            Server server = new Server(strServerName);
+            // The SQL client that SMO brings encrypts by default; a local instance has no trusted certificate.
+            server.ConnectionContext.TrustServerCertificate = true;
+            foreach (Database db in server.Databases)
             {
                 databases.Add(db);
             }

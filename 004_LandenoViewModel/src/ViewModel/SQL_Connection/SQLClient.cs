@@ -275,7 +275,7 @@ namespace Landeno.ViewModel.ViewModel.SQL_Connection
             // "Alle" matches the sentinel row appended by GetSuppliers, and selecting it drops the
             // supplier filter.
             if (strSupplier == "Alle") strFilterSupplier = "";
-            else strFilterSupplier = "AND ArtikelVerwaltung .vArtikelliste.Lieferant = @Supplier";
+            else strFilterSupplier = "AND ArtikelVerwaltung .vArtikelliste.Lieferant = @Supplier ";
             // When bShowNull is false, only articles with available stock greater than 0 are
             // listed.
             if (!bShowNull) strQuantity = " AND tlagerbestand.fVerfuegbar >0 ";
