@@ -2,6 +2,7 @@ using System.Linq;
 using Landeno.EFCore;
 using Landeno.EFCore.Migrations;
 using Landeno.Utillities.Utilities;
+using Landeno.ViewModel.Setting;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 using Xunit;
@@ -31,6 +32,16 @@ namespace Landeno.Tests
             Assert.True(LandenoDatabase.HasError);
             Assert.Equal("GetMigrations fehlgeschlagen", LandenoDatabase.LastError);
             Assert.Contains("GetMigrations fehlgeschlagen", LogWrite.LogString.ToString());
+        }
+
+        [Fact]
+        public void ProfileCreateCommandNeedsAServerName()
+        {
+            var viewModel = new LandenoProfilViewModel();
+            Assert.True(viewModel.CreateCommand.CanExecute(null));
+
+            viewModel.landenoProfil.DataDatabase.ServerName = "";
+            Assert.False(viewModel.CreateCommand.CanExecute(null));
         }
     }
 }
