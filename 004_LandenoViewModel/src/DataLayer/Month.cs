@@ -1,6 +1,5 @@
 using System;
 
-// DataLayer, not ViewModel: the pages that call Month reach it through their using of Landeno.ViewModel.DataLayer.
 namespace Landeno.ViewModel.DataLayer
 {
     public static class Month
