@@ -95,6 +95,7 @@ namespace Landeno
         }
         void Dashboard_Unloaded(object sender, RoutedEventArgs e)
         {
+            WindowCoreClass.IsDashboardLoaded = false;
         }
 
 

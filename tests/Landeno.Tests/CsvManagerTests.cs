@@ -21,7 +21,7 @@ namespace Landeno.Tests
         {
             var csv = new CSV_Manager();
             string comma = TempFile("\"Datum\",\"Name\",\"Brutto\"\r\n\"01.03.2024\",\"Müller, \"\"Max\"\"\",\"12,50\"\r\n");
-            string semicolon = TempFile("Datum;Name;Brutto\n02.03.2024;Meier;-3,00\n\n");
+            string semicolon = TempFile("Datum;Name;Brutto\n01.11.2026;Monitor 24\" LED;99,00\n02.03.2024;Meier;-3,00\n\n");
 
             DataTable dt = csv.GetDataTable(comma, ",", 0, 0);
             Assert.Equal(3, dt.Columns.Count);
@@ -31,8 +31,10 @@ namespace Landeno.Tests
             // PaypalPage tries "," first and retries with ";" on null.
             Assert.Null(csv.GetDataTable(semicolon, ",", 0, 0));
             dt = csv.GetDataTable(semicolon, ";", 0, 0);
-            Assert.Single(dt.Rows);
-            Assert.Equal("-3,00", dt.Rows[0]["Brutto"]);
+            // A quote inside a field is text; it opens no quoted field.
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal("Monitor 24\" LED", dt.Rows[0]["Name"]);
+            Assert.Equal("-3,00", dt.Rows[1]["Brutto"]);
 
             Assert.Null(csv.GetDataTable(Path.Combine(Path.GetTempPath(), "fehlt-" + Path.GetRandomFileName()), ";", 0, 0));
         }

@@ -22,7 +22,7 @@ namespace Landeno.ViewModel.DataLayer
             Landeno.Utillities.Utilities.ColumnAssignment myColumns = new ColumnAssignment();
             myColumns.InitializeColumns();
             // A single BookingData object is reused for every row. The collective rows therefore
-            // carry the date, number and accounts of the last input row.
+            // carry the date and number of the last input row.
             Landeno.Model.BookingBase.BookingData bookingData = new Landeno.Model.BookingBase.BookingData();
             int iCounter = 0;
 
@@ -130,8 +130,8 @@ namespace Landeno.ViewModel.DataLayer
                                + bookingData.Belegnummer  + ";"
                                + "Sammelbuchung Rechnung;"
                                + dDestinationSum.ToString()  + ";"
-                               + bookingData.Habenkonto  + ";"
-                               + bookingData.Sollkonto + ";3;"
+                               + Settings.StrKundenkontoJTL  + ";"
+                               + Settings.StrErlöskontoJTL + ";3;"
                                + dDestinationSum.ToString()  + ";KST;KTR;EUR;"
                                + bookingData.Zusatzangaben).Split(new char[] { ';' });
                     dataTable.Rows.Add(strings);
@@ -143,8 +143,8 @@ namespace Landeno.ViewModel.DataLayer
                                + bookingData.Belegnummer + ";"
                                + "Sammelbuchung Gutschrift;"
                                + dSourceSum.ToString() + ";"
-                               + bookingData.Sollkonto + ";"
-                               + bookingData.Habenkonto + ";3;"
+                               + Settings.StrErlöskontoJTL + ";"
+                               + Settings.StrKundenkontoJTL + ";3;"
                                + dSourceSum.ToString() + ";KST;KTR;EUR;"
                                + bookingData.Zusatzangaben).Split(new char[] { ';' });
                     dataTable.Rows.Add(strings);

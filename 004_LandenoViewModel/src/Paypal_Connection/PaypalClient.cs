@@ -7,9 +7,9 @@ namespace Landeno.ViewModel.Paypal_Connection {
 
 
         public string GetBalance() {
-            string paypalUser = "YOUR_PAYPAL_API_USER"; //Nutzername
-            string paypalPswd = "YOUR_PAYPAL_API_PASSWORD";     //Passwort
-            string paypalSgntr = "YOUR_PAYPAL_API_SIGNATURE";     //Signatur
+            string paypalUser = DataLayer.Settings.pp_User; //Nutzername
+            string paypalPswd = DataLayer.Settings.pp_Pass;     //Passwort
+            string paypalSgntr = DataLayer.Settings.pp_Signature;     //Signatur
             // This sets the protocol for the whole process, not just this client, and leaves out
             // older TLS versions.
             ServicePointManager.SecurityProtocol =
@@ -55,9 +55,9 @@ SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
         }
 
         public string GetAccountSales() {
-            string paypalUser = "YOUR_PAYPAL_API_USER"; //Nutzername
-            string paypalPswd = "YOUR_PAYPAL_API_PASSWORD";     //Passwort
-            string paypalSgntr = "YOUR_PAYPAL_API_SIGNATURE";     //Signatur
+            string paypalUser = DataLayer.Settings.pp_User; //Nutzername
+            string paypalPswd = DataLayer.Settings.pp_Pass;     //Passwort
+            string paypalSgntr = DataLayer.Settings.pp_Signature;     //Signatur
 
             ServicePointManager.SecurityProtocol =
 SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;

@@ -202,7 +202,7 @@ namespace Landeno.Utillities.Utilities
                         bQuoted = false;
                     }
                 }
-                else if (c == '"')
+                else if (c == '"' && field.Length == 0)
                 {
                     bQuoted = true;
                 }

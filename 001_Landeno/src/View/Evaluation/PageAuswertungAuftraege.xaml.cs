@@ -110,7 +110,17 @@ namespace Landeno.View.Evaluation
 
         private void ExportSalesPositions_Click(object sender, RoutedEventArgs e)
         {
-                    
+            try
+            {
+                // Exports the table the grid shows and keeps it for the save button.
+                dtConverted = ((DataView)SalesGrid.ItemsSource).Table;
+                Button_Click_Save(sender, e);
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("Es ist ein Fehler aufgetreten! \n\n " + exc.ToString(), "Landeno-CS v" + Settings.SoftwareVersion.ToString(), MessageBoxButton.OK, MessageBoxImage.Hand);
+                Mouse.OverrideCursor = null;
+            }
         }
 
         /// <summary>
@@ -154,6 +164,24 @@ namespace Landeno.View.Evaluation
 
         private void Button_Click_Save(object sender, RoutedEventArgs e)
         {
+            try
+            {
+                saveFileDialog.Filter = "CSV Dateien (*.csv)|*.csv|Alle Dateien (*.*)|*.*";
+                saveFileDialog.FilterIndex = 1;
+                saveFileDialog.DefaultExt = ".csv";
+                saveFileDialog.RestoreDirectory = true;
+
+                //CSV schreiben
+                if (saveFileDialog.ShowDialog() == true)
+                {
+                    csv.WriteDataTable(saveFileDialog.FileName, dtConverted, 1);
+                }
+            }
+            catch (Exception exc)
+            {
+                MessageBox.Show("Es ist ein Fehler aufgetreten! \n\n " + exc.ToString(), "Landeno-CS v" + Settings.SoftwareVersion.ToString(), MessageBoxButton.OK, MessageBoxImage.Hand);
+                Mouse.OverrideCursor = null;
+            }
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace Landeno.View.Evaluation
             try
             {
                 Mouse.OverrideCursor = Cursors.Wait;
-                DataTable dtTemp = new DataTable();
+                DataTable dtTemp = csv.GetDataTableISO("optionsdt.dat", ";", 0);
                 int id = -99;
 
 
@@ -42,16 +42,15 @@ namespace Landeno.View.Evaluation
                 }
 
                 // The EKPreis column is added to the table that GetShippingTypes(true, true)
-                // returns. The loops below write into that column, so they depend on each call
-                // returning the same table.
+                // returns. The loops below and the box write and read that column, so they depend
+                // on each call returning the same table.
                 if (ViewModel.ViewModel.SQL_Connection.SQLClient.GetShippingTypes(true, true).Columns.IndexOf("EKPreis") == -1)
                 {
                     ViewModel.ViewModel.SQL_Connection.SQLClient.GetShippingTypes(true, true).Columns.Add("EKPreis");
                 }
 
 
-                // dtTemp is a new, empty table here, so the inner loop runs no rows and EKPreis
-                // stays empty.
+                // Purchase prices come from optionsdt.dat, as on the cost page; rows match by ID.
                 if ((dtTemp != null))
                 {
                     foreach (DataRow drShippingTypes in ViewModel.ViewModel.SQL_Connection.SQLClient.GetShippingTypes(true, true).Rows)
@@ -73,7 +72,7 @@ namespace Landeno.View.Evaluation
                     }
                 }
 
-                CBVersandart.ItemsSource = ViewModel.ViewModel.SQL_Connection.SQLClient.GetShippingTypes(true, true).DefaultView;
+                CBVersandart.ItemsSource = ViewModel.ViewModel.SQL_Connection.SQLClient.GetShippingTypeDataTable().DefaultView;
                 // Preselects the last row, or sets -1 when there are no shipping types.
                 CBVersandart.SelectedIndex = CBVersandart.Items.Count - 1;
 
@@ -94,7 +93,7 @@ namespace Landeno.View.Evaluation
                 // cost.
                 if (drRow["Versandart"].ToString() == CBVersandart.SelectedValue?.ToString())
                 {
-                    TBVersandkosten.Text = drRow["VKPreis"].ToString();
+                    TBVersandkosten.Text = drRow["EKPreis"].ToString();
                 }
             }
         }

@@ -72,9 +72,8 @@ namespace Landeno.ViewModel.ViewModel.SQL_Connection
 
         public static void SetTimeRangeSalesPositions(DateTime? dtStart, DateTime? dtEnd)
         {
-            // No day is added here, unlike SetTimeRange. The sales position queries therefore stop
-            // at 00:00 of the end date itself.
-            datePickerSalesPositions.Initialize(dtStart, dtEnd);
+            // One day is added to the end, as in SetTimeRange, so that the whole last day counts.
+            datePickerSalesPositions.Initialize(dtStart, dtEnd.Value.AddDays(1));
         }
 
         /// <summary>
