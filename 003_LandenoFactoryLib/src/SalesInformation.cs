@@ -227,8 +227,9 @@ namespace Landeno.FactoryLib
         /// <summary>
         /// Orders are grouped only by consecutive rows with the same Bestellnummer, so dt must
         /// arrive sorted or grouped by order number. Otherwise one order is split into several
-        /// table rows. bConsiderAds controls whether shop fees and advertising are taken off the
-        /// profit at the end.
+        /// table rows. bConsiderAds is set for the sales pass only: it takes shop fees and advertising
+        /// off the profit at the end, and only that pass writes its orders and "Summe" row to the
+        /// table; the credit-note pass only fills its manager.
         /// </summary>
         private void FillSalesPosition(DateTime date, DataTable dt, ref MarketplaceManager _mpManager, bool bConsiderAds)
         {
@@ -296,10 +297,8 @@ namespace Landeno.FactoryLib
                                 decimal.TryParse(row["Anzahl"].ToString(), out decimal dcNumber);
                                 if (decimal.TryParse(row["EKNetto"].ToString(), out decimal EK))
                                     dcWareneinsatz += (EK * dcNumber);
-                               // DsEKNetto is only a fallback while the order's cost of goods is
-                               // still zero. Once any position has an EKNetto, later positions no
-                               // longer use DsEKNetto.
-                               if ((dcWareneinsatz == 0) &&(decimal.TryParse(row["DsEKNetto"].ToString(), out decimal  DsEK)))
+                               // DsEKNetto is the fallback for a position without an EKNetto.
+                               if ((EK == 0) &&(decimal.TryParse(row["DsEKNetto"].ToString(), out decimal  DsEK)))
                                     dcWareneinsatz += (DsEK * dcNumber);
 
                                 decimal dcValueAdd;
@@ -314,6 +313,7 @@ namespace Landeno.FactoryLib
                                         dcEazyAction += (decimal)CostSettings.fEazyAktionGrundgebuehr / CostSettings.nEazyAktionTarif; //drittel anrechnen
                                     else
                                         dcEazyAction += (decimal)CostSettings.fEazyAktionGebuehrZuschlag; //sonst ein Plus-Zuschlag nachdem mehr als ein drittel Artikel verkauft wurden
+                                    iPerDay++;
 
                                     // The percentage is taken of the gross amount. For example,
                                     // 100.00 net at 15 gives 119.00 × 15 / 100 = 17.85.
@@ -330,14 +330,14 @@ namespace Landeno.FactoryLib
                                         dcEazyAction += (decimal)CostSettings.fEazyAktionGrundgebuehr / CostSettings.nEazyAktionTarif; //drittel anrechnen
                                     else
                                         dcEazyAction += (decimal)CostSettings.fEazyAktionGebuehrZuschlag; //sonst ein Plus-Zuschlag nachdem mehr als ein drittel Artikel verkauft wurden
+                                    iPerDay++;
 
                                     // Each article adds the percentage of its gross value plus a
                                     // fixed amount. For example, 100.00 net at 10 percent plus
                                     // 0.35 gives 11.90 + 0.35 = 12.25.
                                     dcProvisionen += (dcValueAdd * (decimal)CostSettings.fEbayProvision / 100) + (decimal)CostSettings.fEbayProvisionAufschlag; //Kosten von ebay: Gebühren
-                                    // This is assigned rather than accumulated, so within one
-                                    // order the value from the last eBay article is what counts.
-                                    dcAblaeufeGebuehren = (dcValueAdd * (decimal)CostSettings.fEbayPaymentGebuehr / 100) + (decimal)CostSettings.fEbayPaymentGebuehrFix; //Provisionsgebühr
+                                    // Each eBay article adds its payment fee to the order's.
+                                    dcAblaeufeGebuehren += (dcValueAdd * (decimal)CostSettings.fEbayPaymentGebuehr / 100) + (decimal)CostSettings.fEbayPaymentGebuehrFix; //Provisionsgebühr
                                     if (row["PlatformName"].ToString().Contains("ebay.de"))
                                         dcShopCost = (decimal)CostSettings.fEbayShopCost; // Ist pauschale Summe, und nicht pro Tag/Monat/Artikel/Anzahl sondern wird erst am Ende der Pro Platform angerechnet
                                 }
@@ -449,7 +449,8 @@ namespace Landeno.FactoryLib
                                 // Amounts are passed as formatted strings. The relative column is
                                 // plain text with a percent format, for example 0.25 becomes
                                 // "25.00%".
-                                dtSalesInformation.Rows.Add(strBestellNummer, mp.StrName, dcSum.ToString("0.00"), dcWareneinsatz.ToString("0.00"), dcAuftragsKomosten.ToString("0.00"), dcProvisionen.ToString("0.00"), dcAblaeufeGebuehren.ToString("0.00"), dcWerbekosten.ToString("0.00"), dcProfit.ToString("0.00"), dcRel.ToString("0.00%"));
+                                if (bConsiderAds)
+                                    dtSalesInformation.Rows.Add(strBestellNummer, mp.StrName, dcSum.ToString("0.00"), dcWareneinsatz.ToString("0.00"), dcAuftragsKomosten.ToString("0.00"), dcProvisionen.ToString("0.00"), dcAblaeufeGebuehren.ToString("0.00"), dcWerbekosten.ToString("0.00"), dcProfit.ToString("0.00"), dcRel.ToString("0.00%"));
                                 _mpManager.MpModelSumme.DcSumme = _mpManager.MpModelSumme.DcSumme + dcSum;
                                 _mpManager.MpModelSumme.DcProvision = _mpManager.MpModelSumme.DcProvision + dcProvisionen;
                                 _mpManager.MpModelSumme.DcShopGebühren = (decimal)dcShopCost;
@@ -511,10 +512,10 @@ namespace Landeno.FactoryLib
 
                             //Anzahl Verkauf pro Tag -> Versandkosten
                             iPerRound = 0;
-                            // These counters and sums are cleared so the next order starts at
-                            // zero. iPerRound = 0 makes the repeated pass treat the current row as
-                            // the first of a new order.
-                            iPerDay = 0;
+                            // These sums are cleared so the next order starts at zero. iPerRound
+                            // = 0 makes the repeated pass treat the current row as the first of a
+                            // new order. iPerDay goes on counting the period's Amazon and eBay
+                            // articles against the tariff.
 
                             //Variablen für neue Platform zurücksetzen
                             dcSum = 0; dcWareneinsatz = 0; dcAuftragsKomosten = 0; dcProvisionen = 0; dcAblaeufeGebuehren = 0; dcEazyAction = 0; dcWerbekosten = 0; dcProfit = 0; dcRel = 0;
@@ -558,7 +559,8 @@ namespace Landeno.FactoryLib
                 //Zeitraum betrachten
                 if (mp != null)
                 {
-                    dtSalesInformation.Rows.Add(strBestellNummer, mp.StrName, dcSum.ToString("0.00"), dcWareneinsatz.ToString("0.00"), dcAuftragsKomosten.ToString("0.00"), dcProvisionen.ToString("0.00"), dcAblaeufeGebuehren.ToString("0.00"), dcWerbekosten.ToString("0.00"), dcProfit.ToString("0.00"), dcRel.ToString("0.00%"));
+                    if (bConsiderAds)
+                        dtSalesInformation.Rows.Add(strBestellNummer, mp.StrName, dcSum.ToString("0.00"), dcWareneinsatz.ToString("0.00"), dcAuftragsKomosten.ToString("0.00"), dcProvisionen.ToString("0.00"), dcAblaeufeGebuehren.ToString("0.00"), dcWerbekosten.ToString("0.00"), dcProfit.ToString("0.00"), dcRel.ToString("0.00%"));
                     _mpManager.MpModelSumme.DcSumme = _mpManager.MpModelSumme.DcSumme + dcSum;
                     _mpManager.MpModelSumme.DcProvision = _mpManager.MpModelSumme.DcProvision + dcProvisionen;
                     _mpManager.MpModelSumme.DcShopGebühren = (decimal)dcShopCost;
@@ -660,14 +662,15 @@ namespace Landeno.FactoryLib
                        _mpManager.MpModelSumme.DcGewinnrel = dcRel;
                 }
 
-                // The summary row has an empty order number and "Summe" as platform. Both passes
-                // append their own summary row to the same table.
-                dtSalesInformation.Rows.Add("", "Summe", _mpManager.MpModelSumme.DcSumme.ToString("0.00"), _mpManager.MpModelSumme.DcWareneinsatz.ToString("0.00"), _mpManager.MpModelSumme.DcVersandkosten.ToString("0.00"), _mpManager.MpModelSumme.DcWarenabgabe.ToString("0.00"), _mpManager.MpModelSumme.DcGeldverkeher.ToString("0.00"), _mpManager.MpModelSumme.DcWerbekosten.ToString("0.00"), _mpManager.MpModelSumme.DcGewinn.ToString("0.00"), _mpManager.MpModelSumme.DcGewinnrel.ToString("0.00%"));
+                // The summary row has an empty order number and "Summe" as platform.
+                if (bConsiderAds)
+                    dtSalesInformation.Rows.Add("", "Summe", _mpManager.MpModelSumme.DcSumme.ToString("0.00"), _mpManager.MpModelSumme.DcWareneinsatz.ToString("0.00"), _mpManager.MpModelSumme.DcVersandkosten.ToString("0.00"), _mpManager.MpModelSumme.DcWarenabgabe.ToString("0.00"), _mpManager.MpModelSumme.DcGeldverkeher.ToString("0.00"), _mpManager.MpModelSumme.DcWerbekosten.ToString("0.00"), _mpManager.MpModelSumme.DcGewinn.ToString("0.00"), _mpManager.MpModelSumme.DcGewinnrel.ToString("0.00%"));
 
             }
             catch (Exception ex)
             {
-                string message = ex.Message;
+                LogWrite.Error(ex.Message);
+                throw;
             }
         }
     }

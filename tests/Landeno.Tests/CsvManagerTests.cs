@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Landeno.Tests
 {
+    [Collection("CostSettings")]
     public class CsvManagerTests
     {
         private static string TempFile(string text)
