@@ -29,15 +29,19 @@ namespace Landeno.ViewModel
             // so only StatusText raises it.
             StaticPropertyChanged?.Invoke(null, new PropertyChangedEventArgs(propertyName));
         }
+        private static DispatcherTimer statusTimer;
+
         /// <summary>
-        /// Shows the text, then a new timer puts back "Bereit" after two seconds; each call starts
-        /// its own timer, so an earlier timer can reset a later message early.
+        /// Shows the text, then a new timer puts back "Bereit" after two seconds; the timer of an
+        /// earlier message is stopped, so it cannot reset this one early.
         /// </summary>
         public static void SetStatus(string strStatus)
         {
             StatusText = strStatus;
 
+            statusTimer?.Stop();
             DispatcherTimer timer = new DispatcherTimer();
+            statusTimer = timer;
             timer.Interval = System.TimeSpan.FromSeconds(2);
             timer.Start();
             // Tick is attached after Start, which still works since the first tick comes only
@@ -66,6 +70,7 @@ namespace Landeno.ViewModel
         /// </summary>
         public static void ChangeStatus(string strStatus)
         {
+            statusTimer?.Stop();
             StatusText = strStatus;
         }
     }

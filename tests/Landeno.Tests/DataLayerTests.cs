@@ -55,6 +55,10 @@ namespace Landeno.Tests
             Assert.False(SQLClient.IsOpen);
             Assert.Contains("Fehler: Index #0", LogWrite.LogString.ToString());
 
+            // A lookup on the empty sales table loads it first; the failed load is logged, not thrown.
+            SQLClient.SetTimeRange(new DateTime(2024, 3, 1), new DateTime(2024, 3, 31));
+            Assert.Equal("REunknown", SQLClient.GetInvoiceNumberFromDataTable("302-1"));
+
             // The converters look up customers in the loaded sales table; names go into ';' rows.
             DataTable sales = SQLClient.GetSalesModel().SalesDataTable;
             foreach (string column in new[] { "Datum", "Rechnungsnummer", "Umsatz", "Externe Bestellnummer", "Name" })

@@ -62,9 +62,9 @@ namespace Landeno.Tests
                 Assert.Equal("GeteBayOfficialTime", request.Headers["X-EBAY-API-CALL-NAME"]);
                 Assert.Equal("77", request.Headers["X-EBAY-API-SITEID"]);
                 Assert.Equal("967", request.Headers["X-EBAY-API-COMPATIBILITY-LEVEL"]);
-                // ASCII encoding posts the umlaut as '?', with a length that still matches.
-                Assert.Equal("<Name>M?ller</Name>", body);
-                Assert.Equal(body.Length, request.ContentLength64);
+                // The umlaut arrives as utf-8, with the length counted in bytes.
+                Assert.Equal("<Name>Müller</Name>", body);
+                Assert.Equal(System.Text.Encoding.UTF8.GetByteCount(body), request.ContentLength64);
             });
 
             Assert.Equal("<Ack>Success</Ack>", result);

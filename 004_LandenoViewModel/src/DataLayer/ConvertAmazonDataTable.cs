@@ -88,8 +88,7 @@ namespace Landeno.ViewModel.DataLayer
 
 
                 // One bookingData instance is reused for all rows. Any field a case does not set
-                // keeps the value from the previous row, so the default case writes out the
-                // previous row's accounts and amount again when not shrinking.
+                // keeps the value from the previous row, so a row of any other type is skipped.
                 foreach (DataRow row in dt.Rows)
                 {
                     i++;
@@ -123,10 +122,9 @@ namespace Landeno.ViewModel.DataLayer
                     if (bookingData.Belegnummer == "REunknown")
                     {
                         
-                        // Fallback number: "ST" + year + month + day + row counter, without zero
-                        // padding. For example, month 3, day 5, row 12 gives "ST" + year + "3" +
-                        // "5" + "12". Different dates can therefore produce the same digits.
-                        bookingData.Belegnummer = "ST" + dateTransaction.Year.ToString() +  dateTransaction.Month.ToString() + dateTransaction.Day.ToString() + i.ToString();
+                        // Fallback number: "ST" + yyyyMMdd + row counter. For example, 5 March
+                        // 2024, row 12 gives "ST2024030512".
+                        bookingData.Belegnummer = "ST" + dateTransaction.ToString("yyyyMMdd") + i.ToString();
                     }
 
                     // Substring throws if the document number is shorter than the invoice prefix.
@@ -227,7 +225,7 @@ namespace Landeno.ViewModel.DataLayer
                             }
                             bookingData.Buchungstext = "Banktransfer";
                             bookingData.Belegnummernkreis = "AT";
-                            bookingData.Belegnummer = dateTransaction.Year.ToString() + dateTransaction.Month.ToString() + dateTransaction.Day.ToString() + i.ToString();
+                            bookingData.Belegnummer = dateTransaction.ToString("yyyyMMdd") + i.ToString();
                             break;
                         // Order amount = sales + shipping credit, for example 40 + 4.90 = 44.90.
                         // Fees are booked separately from "Verkaufsgebühren".
@@ -296,7 +294,7 @@ namespace Landeno.ViewModel.DataLayer
                         // advertising account and the general fee account.
                         case "Servicegebühr":                                               // Rechnung
                             bookingData.Belegnummernkreis = "AG";
-                            bookingData.Belegnummer = dateTransaction.Year.ToString() + dateTransaction.Month.ToString() + dateTransaction.Day.ToString() + i.ToString();
+                            bookingData.Belegnummer = dateTransaction.ToString("yyyyMMdd") + i.ToString();
                             if (row["Beschreibung"].ToString() == "Werbekosten")
                             {
                                 bookingData.Sollkonto = Settings.StrAmazonWerbekonto.ToString();
@@ -344,7 +342,7 @@ namespace Landeno.ViewModel.DataLayer
                             }
                             bookingData.Buchungstext = "Banktransfer";
                             bookingData.Belegnummernkreis = "AT";
-                            bookingData.Belegnummer = dateTransaction.Year.ToString() + dateTransaction.Month.ToString() + dateTransaction.Day.ToString() + i.ToString();
+                            bookingData.Belegnummer = dateTransaction.ToString("yyyyMMdd") + i.ToString();
                             break;
                         // Refund amounts use the same two columns as orders but go into
                         // dAmazonKunde. No row is written inside this case, only by the shared
@@ -377,7 +375,7 @@ namespace Landeno.ViewModel.DataLayer
                             dAmazonKunde += bookingData.Buchungsbetrag;
                             break;
                         default:
-                            break;
+                            continue;
                     }
 
                     // Transfers and service fees are always written out individually because no
@@ -393,21 +391,23 @@ namespace Landeno.ViewModel.DataLayer
                     }
                 }
                 // Summary rows are dated at the end of the period. Their number is built from the
-                // end date + the total row count. The number range is whatever the last processed
-                // row left behind.
+                // end date + the total row count, in the invoice number range.
                 if (bShrink)
                 {
 
                     bookingData.Zusatzangaben = "";
                     bookingData.Belegdatum = dtEnd;
-                    bookingData.Belegnummer = dtEnd.Year.ToString()  + dtEnd.Month.ToString() + dtEnd.Day.ToString() + i.ToString();
+                    bookingData.Belegnummernkreis = Settings.StrBuchungskreisRechnungen;
+                    bookingData.Belegnummer = dtEnd.ToString("yyyyMMdd") + i.ToString();
 
 
 
+                    // The summaries take the accounts of the single rows they stand for.
                     bookingData.Sollkonto = Settings.StrAmazonKonto.ToString();
                     if (AmaPay)
                     {
-                        bookingData.Habenkonto = AmaPayKonto;
+                        bookingData.Sollkonto = AmaPayKonto;
+                        bookingData.Habenkonto = Settings.StrAmazonPayKunde;
                     }
                     else
                     {
@@ -447,6 +447,7 @@ namespace Landeno.ViewModel.DataLayer
                     bookingData.Sollkonto = Settings.StrAmazonGebühr.ToString();
                     if (AmaPay)
                     {
+                        bookingData.Sollkonto = Settings.StrAmazonPayGebühr;
                         bookingData.Habenkonto = AmaPayKonto;
                     }
                     else

@@ -37,7 +37,7 @@ namespace Landeno.ViewModel.DataLayer
         
             DataTable dataTable = new DataTable();
             // Every row string built below must split into exactly these fifteen fields in this
-            // order, so a semicolon inside a name or text shifts the fields or adds extra ones.
+            // order, so names from the export go in without semicolons.
             string[] strings = "Nummer;Belegdatum;Buchungsperiode;Belegnummernkreis;Belegnummer;Buchungstext;Buchungsbetrag;Sollkonto;Habenkonto;Steuerschlüssel;Buchungsbetrag_Euro;Kostenstelle;Kostenträger;Währung;Zusatzangaben".Split(new char[]{ ';' });
             int nTemp;
 
@@ -116,7 +116,7 @@ namespace Landeno.ViewModel.DataLayer
                             creditColumn = "";
 
                             strTitle = Settings.StrPayPalKonto;
-                            newDebitTitle = "Zahlungsausgang " + row[11].ToString();
+                            newDebitTitle = "Zahlungsausgang " + row[11].ToString().CleanInput();
                             // Outgoing payments whose name contains "PayPal" are booked against
                             // the credit account as repayments. All other outgoing payments leave
                             // the debit account empty.
@@ -124,7 +124,7 @@ namespace Landeno.ViewModel.DataLayer
                             {
                                 creditColumn = Settings.StrPayPalKredit;
                                 strTitle = Settings.StrPayPalKonto;
-                                newDebitTitle = "Rückzahlung PP-Finance " + row[11].ToString();
+                                newDebitTitle = "Rückzahlung PP-Finance " + row[11].ToString().CleanInput();
                             }
 
                             iCounter++;
@@ -157,23 +157,23 @@ namespace Landeno.ViewModel.DataLayer
 
                             // A number that is not purely numeric is split after the length of the
                             // configured invoice prefix. For a prefix "RE" and the value "RE1234",
-                            // the range is "RE" and the number is "1234". When no prefix is
-                            // configured, the range and number keep the values from the previous
-                            // row.
+                            // the range is "RE" and the number is "1234". A purely numeric number,
+                            // or any number when no prefix is configured, is kept whole, with the
+                            // prefix as its range.
                             if (Settings.StrBuchungskreisRechnungen.Length > 0 && int.TryParse(strInvoiceNumber, out nTemp) == false)
                             {
                                 balanceColumn = strInvoiceNumber.Substring(Settings.StrBuchungskreisRechnungen.Length);
                                 debitColumn = strInvoiceNumber.Substring(0, Settings.StrBuchungskreisRechnungen.Length);
                             }
-                            else if (Settings.StrBuchungskreisRechnungen.Length > 0)
+                            else
                             {
-                                balanceColumn = Settings.StrBuchungskreisRechnungen;
+                                balanceColumn = strInvoiceNumber;
                                 debitColumn = Settings.StrBuchungskreisRechnungen;
                             }
 
                             creditColumn = Settings.StrPayPalKonto;
                             strTitle = Settings.StrPayPalKunde;
-                            newDebitTitle = "Zahlungseingang  " + row[11].ToString();
+                            newDebitTitle = "Zahlungseingang  " + row[11].ToString().CleanInput();
                             strDateCleared = row[9].ToString();
 
                             strings = (iCounter.ToString() + ";"
@@ -191,13 +191,13 @@ namespace Landeno.ViewModel.DataLayer
                             dataTable.Rows.Add(strings);
 
                             // A second row books the fee from column 6 under the same document
-                            // number. If the fee is "--", the payment amount from column 5 is
-                            // reused as the fee.
+                            // number. A fee of "--" is booked as 0.
                             creditColumn = Settings.StrPayPalGebühr;
                             strTitle = Settings.StrPayPalKonto;
 
-                            newDebitTitle = "Gebühren " + row[11].ToString();
+                            newDebitTitle = "Gebühren " + row[11].ToString().CleanInput();
                             strTest = row[6].ToString();
+                            dTemp = 0.0;
                             if (strTest != "--")
                             {
                                 dTemp = Convert.ToDouble(strTest);
@@ -228,9 +228,9 @@ namespace Landeno.ViewModel.DataLayer
 
                     else if (row[3].ToString().Contains("Bankgutschrift") || row[3].ToString().Contains("Abbuchung Bankkonto") && row[4].ToString() == "EUR")
                     {
-                        // strDateCleared still holds the key from the last payment row, or is
-                        // empty if none came first, so bank transfers carry that earlier key as
-                        // their number and extra info.
+                        // Bank transfers carry their own transaction key as their number and
+                        // extra info.
+                        strDateCleared = row[9].ToString();
                         balanceColumn = strDateCleared;
                         debitColumn = "";
 
@@ -264,15 +264,20 @@ namespace Landeno.ViewModel.DataLayer
                     }
                     else if (row[3].ToString().Contains("Bankkonto") && row[4].ToString() == "EUR")
                     {
+                        strDateCleared = row[9].ToString();
                         balanceColumn = strDateCleared;
                         debitColumn = "";
 
-                        // For positive amounts, the credit account and title keep whatever the
-                        // previous row set.
+                        // Positive amounts are booked the other way round, as for bank credits.
                         if (dTemp < 0)
                         {
                             creditColumn = Settings.StrPayPalTransit;
                             strTitle = Settings.StrPayPalKonto;
+                        }
+                        else
+                        {
+                            creditColumn = Settings.StrPayPalKonto;
+                            strTitle = Settings.StrPayPalTransit;
                         }
 
                         newDebitTitle = "Auszahlung an Bankonto";

@@ -78,14 +78,13 @@ namespace Landeno.ViewModel.DataLayer
                     strReference = "";
                     if (row["Buchungsart"].ToString() == "Kauf")
                     {
-                        // The document number joins year, month, day and counter without padding.
-                        // For 5 January 2024 and counter 12, this gives "20241512", so different
-                        // dates can produce the same number.
-                        strOperation = date.Year.ToString() + date.Month.ToString() + date.Day.ToString() + iCounter.ToString();
+                        // The document number joins yyyyMMdd and the counter. For 5 January 2024
+                        // and counter 12, this gives "2024010512".
+                        strOperation = date.ToString("yyyyMMdd") + iCounter.ToString();
                         balanceColumn = "WE";
                         deferredColumn = "70019";
                         strTitle = "1830";
-                        strTempString = row["Buchungsart"].ToString() + " " + row["Belegtext"].ToString();
+                        strTempString = row["Buchungsart"].ToString() + " " + row["Belegtext"].ToString().CleanInput();
 
                         // In shrink mode, purchases only add to the sum, and credits and top-ups
                         // are still written as single rows.
@@ -114,11 +113,11 @@ namespace Landeno.ViewModel.DataLayer
                     }
                     else if (row["Buchungsart"].ToString() == "Gutschrift" || row["Buchungsart"].ToString() == "Rückerstattung")
                     {
-                        strOperation = date.Year.ToString() + date.Month.ToString() + date.Day.ToString() + iCounter.ToString();
+                        strOperation = date.ToString("yyyyMMdd") + iCounter.ToString();
                         balanceColumn = "GS";
                         deferredColumn = "1830";
                         strTitle = "70019";
-                        strTempString = row["Buchungsart"].ToString() + " " + row["Belegtext"].ToString();
+                        strTempString = row["Buchungsart"].ToString() + " " + row["Belegtext"].ToString().CleanInput();
 
                         iCounter++;
                         strings = (iCounter.ToString()  + ";"
@@ -136,7 +135,7 @@ namespace Landeno.ViewModel.DataLayer
                     }
                     else if (row["Buchungsart"].ToString() == "Aufladung")
                     {
-                        strOperation = date.Year.ToString() + date.Month.ToString() + date.Day.ToString() + iCounter.ToString();
+                        strOperation = date.ToString("yyyyMMdd") + iCounter.ToString();
                         balanceColumn = "AT";
                         deferredColumn = "1830";
                         strTitle = "1465";
@@ -158,10 +157,9 @@ namespace Landeno.ViewModel.DataLayer
                 }
             }
 
-            // The collective row is dated with the later of the first and last input dates. It
-            // reuses the document number from the last booked row, which is empty if no row
-            // matched. An empty input throws here.
-            if (bShrink)
+            // The collective row is dated with the later of the first and last input dates and
+            // numbered like the single rows. An empty input has no collective row.
+            if (bShrink && dt.Rows.Count > 0)
             {
                 DataRow firstRow = dt.Rows[0];
                 DataRow lastRow = dt.Rows[dt.Rows.Count - 1];
@@ -174,7 +172,7 @@ namespace Landeno.ViewModel.DataLayer
                 strings = (iCounter.ToString() + ";"
                           + dateOfCSV.ToShortDateString() + ";"
                           + dateOfCSV.Month.ToString() + ";WE;"
-                          + strOperation + ";Portokauf Sammelbuchung;"
+                          + dateOfCSV.ToString("yyyyMMdd") + iCounter.ToString() + ";Portokauf Sammelbuchung;"
                           + Math.Round(dSumAmount, 2).ToString() + ";70019;1830;1;"
                           + Math.Round(dSumAmount, 2).ToString() + ";KST;KTR;EUR;"
                           + strReference).Split(new char[] { ';' });

@@ -43,16 +43,16 @@ namespace Landeno.ViewModel.DataLayer
                 foreach (DataRow row in dt.Rows)
                 {
                     iCounter++;
+                    bookingData.Buchungsbetrag = 0;
                     bookingData.Belegdatum = Convert.ToDateTime(row["Datum"].ToString());
                     bookingData.Zusatzangaben = row["Externe Bestellnummer"].ToString();
                     bookingData.Belegnummer = row["Rechnungsnummer"].ToString();
 
-                    // Substring throws when an invoice number is shorter than the prefix. That
-                    // exception is caught below and discards the whole table.
-                    bookingData.Belegnummernkreis = row["Rechnungsnummer"].ToString().Substring(0, Settings.StrBuchungskreisRechnungen.Length); ;
+                    // A number shorter than a prefix is padded first, so it counts as unknown.
+                    bookingData.Belegnummernkreis = row["Rechnungsnummer"].ToString().PadRight(Settings.StrBuchungskreisRechnungen.Length).Substring(0, Settings.StrBuchungskreisRechnungen.Length); ;
                     if (bookingData.Belegnummernkreis != Settings.StrBuchungskreisRechnungen)
                     {
-                        bookingData.Belegnummernkreis = row["Rechnungsnummer"].ToString().Substring(0, Settings.StrBuchungskreisGutschriften.Length); ;
+                        bookingData.Belegnummernkreis = row["Rechnungsnummer"].ToString().PadRight(Settings.StrBuchungskreisGutschriften.Length).Substring(0, Settings.StrBuchungskreisGutschriften.Length); ;
                         if (bookingData.Belegnummernkreis != Settings.StrBuchungskreisGutschriften)
                             bookingData.Belegnummernkreis = "Unbekannt";
                     }
@@ -64,8 +64,8 @@ namespace Landeno.ViewModel.DataLayer
                         bookingData.Buchungstext = "Umsatz " + StringUtil.CleanInput(row["Name"].ToString());
 
                         double dTemp;
-                        // An Umsatz value that does not parse leaves Buchungsbetrag at the
-                        // previous row's value but adds nothing to the sum.
+                        // An Umsatz value that does not parse is booked as 0 and adds nothing to
+                        // the sum.
                         if (Double.TryParse(row["Umsatz"].ToString(), out dTemp))
                         {
                             dDestinationSum += bookingData.Buchungsbetrag = dTemp;
@@ -84,15 +84,15 @@ namespace Landeno.ViewModel.DataLayer
                     }
                     else
                     {
-                        // Rows with an unknown prefix are booked with credit-note accounts, but
-                        // their amount goes into the invoice sum.
+                        // Rows with an unknown prefix are booked with credit-note accounts, and
+                        // their amount goes into the credit-note sum.
                         bookingData.Sollkonto = Settings.StrErlöskontoJTL;
                         bookingData.Habenkonto = Settings.StrKundenkontoJTL;
                         bookingData.Buchungstext = "Unbekannter Buchungskreis " + StringUtil.CleanInput(row["Name"].ToString());
                         double dTemp;
                         if (Double.TryParse(row["Umsatz"].ToString(), out dTemp))
                         {
-                            dDestinationSum += bookingData.Buchungsbetrag = dTemp;
+                            dSourceSum += bookingData.Buchungsbetrag = dTemp;
                         };
                     }
 

@@ -557,6 +557,10 @@ namespace Landeno.ViewModel.DataLayer
 			{
 				MessageBox.Show("Cannot read options " + e.ToString(), "Landeno-CS v" + SoftwareVersion.ToString(), MessageBoxButton.OK, MessageBoxImage.Hand);
 			}
+			finally
+			{
+				isof.Dispose();
+			}
 			StrPass = PasswordHelper.base64Decode(strPass);
 			
 		}
@@ -647,6 +651,7 @@ namespace Landeno.ViewModel.DataLayer
 			finally
 			{
 				sw?.Close();
+				isof.Dispose();
 			}
 		}
 	}

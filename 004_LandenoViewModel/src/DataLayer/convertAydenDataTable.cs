@@ -70,14 +70,17 @@ namespace Landeno.ViewModel.DataLayer
                 Mouse.OverrideCursor = null;
                 return null;
             }
-            DataRow firstRow = dt.Rows[0];
-            DataRow lastRow = dt.Rows[dt.Rows.Count - 1];
-            DateTime.TryParse(firstRow[0].ToString(), out firstDate);
-            // The last row may be a trailer without a date, so the row before it is tried next.
-            // With only one row in the table, index Count - 2 is -1 and throws.
-            if (!DateTime.TryParse(lastRow[0].ToString(), out lastDate))
+            int firstIndex = 0;
+            int lastIndex = dt.Rows.Count - 1;
+            // Rows at either end may be empty or a trailer without a date, so the rows further in
+            // are tried until one holds a date.
+            while (!DateTime.TryParse(dt.Rows[firstIndex][0].ToString(), out firstDate) && firstIndex < dt.Rows.Count - 1)
             {
-                DateTime.TryParse(dt.Rows[dt.Rows.Count - 2][0].ToString(), out lastDate);
+                firstIndex++;
+            }
+            while (!DateTime.TryParse(dt.Rows[lastIndex][0].ToString(), out lastDate) && lastIndex > 0)
+            {
+                lastIndex--;
             }
             // Exports can be sorted either way, so the two dates are put in order before they
             // become a range.
@@ -198,17 +201,16 @@ namespace Landeno.ViewModel.DataLayer
                                     // A non-numeric invoice number is split into the prefix length
                                     // of the configured range and the rest; e.g. prefix "RE" and
                                     // "RE1001" give range "RE" and number "1001". A purely numeric
-                                    // invoice number instead takes the prefix for both fields.
-                                    // With an empty prefix, both fields keep the values from the
-                                    // previous row.
+                                    // invoice number, or any number with an empty prefix, is kept
+                                    // whole, with the prefix as its range.
                                     if ((Settings.StrBuchungskreisRechnungen.Length > 0) && !int.TryParse(invoiceNumber, out numericInvoiceNumber))
                                     {
                                         documentNumber = invoiceNumber.Substring(Settings.StrBuchungskreisRechnungen.Length);
                                         numberRange = invoiceNumber.Substring(0, Settings.StrBuchungskreisRechnungen.Length);
                                     }
-                                    else if (Settings.StrBuchungskreisRechnungen.Length > 0)
+                                    else
                                     {
-                                        documentNumber = Settings.StrBuchungskreisRechnungen;
+                                        documentNumber = invoiceNumber;
                                         numberRange = Settings.StrBuchungskreisRechnungen;
                                     }
                                     debitAccount = Settings.StrAydenKonto;
@@ -241,12 +243,11 @@ namespace Landeno.ViewModel.DataLayer
                                             }
                                         }
                                         amount = StringUtil.ConvertToString(sum, 2);
+                                        amountEuro = amount;
                                         // The counter rises before the first fee row but not
                                         // before the second, so both fee rows share one running
                                         // number.
                                         counter++;
-                                        // The euro column still holds the payment amount, not the
-                                        // fee.
                                         table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", transactionDate, ";", bookingDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";", bookingText, ";", amount, ";", debitAccount, ";", creditAccount, ";1;", amountEuro, ";KST;KTR;EUR;", additionalInfo }).Split(new char[] { ';' }));
                                         debitAccount = Settings.StrAydenKonto;
                                         creditAccount = Settings.StrAydenGebühr;
@@ -262,6 +263,7 @@ namespace Landeno.ViewModel.DataLayer
                                             }
                                         }
                                         amount = StringUtil.ConvertToString(sum, 2);
+                                        amountEuro = amount;
                                         table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", transactionDate, ";", bookingDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";", bookingText, ";", amount, ";", debitAccount, ";", creditAccount, ";1;", amountEuro, ";KST;KTR;EUR;", additionalInfo }).Split(new char[] { ';' }));
                                     }
                                 }
@@ -343,6 +345,7 @@ namespace Landeno.ViewModel.DataLayer
                                             }
                                         }
                                         amount = StringUtil.ConvertToString(sum, 2);
+                                        amountEuro = amount;
                                         table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", transactionDate, ";", bookingDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";", bookingText, ";", amount, ";", debitAccount, ";", creditAccount, ";1;", amountEuro, ";KST;KTR;EUR;", additionalInfo }).Split(new char[] { ';' }));
                                     }
                                 }
@@ -384,9 +387,8 @@ namespace Landeno.ViewModel.DataLayer
                 creditAccount = Settings.StrAydenKunde;
                 DateTime summaryDate = (firstDate < lastDate) ? lastDate : firstDate;
                 // The summary rows reuse range, number and order number from the last processed
-                // row. The sum is written with the default double format, not the two-decimal
-                // format used for single rows.
-                table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", summaryDate.ToString(), ";", summaryDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";Sammelbuchung Zahlung;", paymentSum.ToString(), ";", debitAccount, ";", creditAccount, ";1;", paymentSum.ToString(), ";KST;KTR;EUR;", orderNumber }).Split(new char[] { ';' }));
+                // row. Date and sum are written like those of the single rows.
+                table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", summaryDate.ToShortDateString(), ";", summaryDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";Sammelbuchung Zahlung;", StringUtil.ConvertToString(paymentSum, 2), ";", debitAccount, ";", creditAccount, ";1;", StringUtil.ConvertToString(paymentSum, 2), ";KST;KTR;EUR;", orderNumber }).Split(new char[] { ';' }));
             }
             if (bShrink)
             {
@@ -397,7 +399,7 @@ namespace Landeno.ViewModel.DataLayer
                 DateTime summaryDate = (firstDate < lastDate) ? lastDate : firstDate;
                 // The refund summary is written even when no refund occurred, with an amount of
                 // zero.
-                table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", summaryDate.ToString(), ";", summaryDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";Sammelbuchung Gutschrift;", refundSum.ToString(), ";", debitAccount, ";", creditAccount, ";1;", refundSum.ToString(), ";KST;KTR;EUR;", orderNumber }).Split(new char[] { ';' }));
+                table.Rows.Add(string.Concat(new string[] { counter.ToString(), ";", summaryDate.ToShortDateString(), ";", summaryDate.Month.ToString(), ";", numberRange, ";", documentNumber, ";Sammelbuchung Gutschrift;", StringUtil.ConvertToString(refundSum, 2), ";", debitAccount, ";", creditAccount, ";1;", StringUtil.ConvertToString(refundSum, 2), ";KST;KTR;EUR;", orderNumber }).Split(new char[] { ';' }));
             }
             Mouse.OverrideCursor = null;
             // The string property shown on the dashboard is refreshed from the accumulated

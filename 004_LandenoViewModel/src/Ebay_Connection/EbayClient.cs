@@ -42,6 +42,7 @@ namespace Landeno.ViewModel.Ebay_Connection {
             // Build request and execute call
             GeteBayOfficialTimeResponseType _geteBayOfficialTimeResponse =
                 _eBayAPIInterfaceService.GeteBayOfficialTime(ref _custSecHeader, _geteBayOfficialTimeReq);
+            _eBayAPIInterfaceService.Close();
 
             // The Timestamp is formatted with the local culture's settings.
             return _geteBayOfficialTimeResponse.Timestamp.ToString();
@@ -87,6 +88,7 @@ namespace Landeno.ViewModel.Ebay_Connection {
             // The response is not returned or used, so callers see only exceptions.
             GetItemTransactionsResponseType response =
                 _eBayAPIInterfaceService.GetItemTransactions(ref _custSecHeader, request);
+            _eBayAPIInterfaceService.Close();
         }
     }
 }

@@ -8,9 +8,8 @@ namespace Landeno.ViewModel.Ebay_Connection {
         public static string postXMLData(string destinationUrl, string requestXml) {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(destinationUrl);
 
-            // ASCII encoding turns each non-ASCII character into '?', even though the content type
-            // says utf-8.
-            byte[] bytes = Encoding.ASCII.GetBytes(requestXml);
+            // The bytes are utf-8, as the content type says.
+            byte[] bytes = Encoding.UTF8.GetBytes(requestXml);
 
             request.ContentType = "text/xml; encoding='utf-8'";
             request.ContentLength = bytes.Length;
@@ -31,13 +30,14 @@ namespace Landeno.ViewModel.Ebay_Connection {
 
             // GetResponse throws for most non-success statuses, so the null return covers only
             // other non-OK codes.
-            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            // The response is closed after reading, so its connection is free for later posts.
+            using (HttpWebResponse response = (HttpWebResponse)request.GetResponse()) {
+                if (response.StatusCode == HttpStatusCode.OK) {
+                    return new StreamReader(response.GetResponseStream()).ReadToEnd();
+                }
 
-            if (response.StatusCode == HttpStatusCode.OK) {
-                return new StreamReader(response.GetResponseStream()).ReadToEnd();
+                return null;
             }
-
-            return null;
         }
     }
 }

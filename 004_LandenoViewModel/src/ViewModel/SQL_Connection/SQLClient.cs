@@ -239,9 +239,10 @@ namespace Landeno.ViewModel.ViewModel.SQL_Connection
             
             FillDataTable(strcommand);
             // This is set after loading, so later rows added or edited locally may leave
-            // PlattformID empty. The column only exists if the load succeeded, because
+            // PlattformID empty. The column only exists if a load succeeded, because
             // FillDataTable logs SQL errors instead of throwing.
-            datePicker.SalesModel.SalesDataTable.Columns["PlattformID"].AllowDBNull = true;
+            if (datePicker.SalesModel.SalesDataTable.Columns.Contains("PlattformID"))
+                datePicker.SalesModel.SalesDataTable.Columns["PlattformID"].AllowDBNull = true;
             return datePicker.SalesModel.SalesDataTable;
         }
 
@@ -353,10 +354,11 @@ namespace Landeno.ViewModel.ViewModel.SQL_Connection
                         connection.Open();
                     // This allows 180 seconds for the larger range queries; the default is 30.
                     cmd.CommandTimeout = 180;
-                    var rdr = cmd.ExecuteReader(CommandBehavior.Default);
-                    // This overload always loads into the sales table, whatever command it is
-                    // given.
-                    datePicker.SalesModel.SalesDataTable.Load(rdr);
+                    // The reader is closed even when loading fails, so the shared connection stays
+                    // usable. This overload always loads into the sales table, whatever command
+                    // it is given.
+                    using (var rdr = cmd.ExecuteReader(CommandBehavior.Default))
+                        datePicker.SalesModel.SalesDataTable.Load(rdr);
                     connection.Close();
                 }
                 catch (SqlException ex)
@@ -384,10 +386,10 @@ namespace Landeno.ViewModel.ViewModel.SQL_Connection
                     if (connection != null && connection.State == ConnectionState.Closed)
                         connection.Open();
                     cmd.CommandTimeout = 180;
-                    var rdr = cmd.ExecuteReader(CommandBehavior.Default);
                     // The caller's table receives the rows. On a SqlException the error is only
-                    // logged and the table stays as it was.
-                    dt.Load(rdr);
+                    // logged and the reader is closed.
+                    using (var rdr = cmd.ExecuteReader(CommandBehavior.Default))
+                        dt.Load(rdr);
                     connection.Close();
                 }
                 catch (SqlException ex)
@@ -470,8 +472,8 @@ namespace Landeno.ViewModel.ViewModel.SQL_Connection
                 // receipts before the cutoff minus their issues before the cutoff, and an issue
                 // without a date counts as issued now. Rows are per article and warehouse, and
                 // only positive stock is kept. Names come from the standard language and platform
-                // 1.
-                command = $"DECLARE @Stichtag AS DATETIME = CONVERT(DATETIME, '{date.Year}.{date.Month}.{date.Day} 23:59:59', 102);SELECT tWarenLagerEingang.kArtikel AS kArtikel,tArtikel.cArtNr AS Artikelnummer,tArtikelBeschreibung.cName AS Artikelname,tWarenLager.cName AS Lager,FORMAT(SUM(tWarenLagerEingang.fAnzahl) - SUM(ISNULL(Warenausgang.fAnzahl, 0.0)),'#,0') AS Bestand, FORMAT((SUM(tWarenLagerEingang.fAnzahl *  " + strEK + @"  ) -SUM(ISNULL(Warenausgang.fAnzahl, 0.0) *   " + strEK + @"  )),'C') AS EKGesamt FROM dbo.tWarenLagerEingang JOIN dbo.tArtikel ON tWarenLagerEingang.kArtikel = tArtikel.kArtikel JOIN dbo.tSpracheUsed ON nStandard = 1 JOIN dbo.tArtikelBeschreibung ON tArtikel.kArtikel = tArtikelBeschreibung.kArtikel AND tSpracheUsed.kSprache = tArtikelBeschreibung.kSprache AND tArtikelBeschreibung.kPlattform = 1 JOIN dbo.tWarenLagerPlatz ON tWarenLagerEingang.kWarenLagerPlatz = tWarenLagerPlatz.kWarenLagerPlatz JOIN dbo.tWarenLager ON tWarenLagerPlatz.kWarenLager = tWarenLager.kWarenLager LEFT JOIN (SELECT SUM(ISNULL(tWarenLagerAusgang.fAnzahl, 0.0)) AS fAnzahl,tWarenLagerAusgang.kWarenLagerEingang FROM dbo.tWarenLagerAusgang WHERE ISNULL(tWarenLagerAusgang.dErstellt, GETDATE()) < @Stichtag GROUP BY tWarenLagerAusgang.kWarenLagerEingang ) AS Warenausgang ON tWarenLagerEingang.kWarenLagerEingang = Warenausgang.kWarenLagerEingang WHERE tWarenLagerEingang.dErstellt < @Stichtag " + strFilterWarehouse + @"GROUP BY    tWarenLagerEingang.kArtikel,tArtikel.cArtNr,tArtikelBeschreibung.cName,tWarenLager.cName HAVING SUM(tWarenLagerEingang.fAnzahl - ISNULL(Warenausgang.fAnzahl, 0.0)) > 0.0-- Nur Bestände > 0.0 ORDER BY tArtikel.cArtNr;";
+                // 1. A chosen goods group filters the articles as below.
+                command = $"DECLARE @Stichtag AS DATETIME = CONVERT(DATETIME, '{date.Year}.{date.Month}.{date.Day} 23:59:59', 102);SELECT tWarenLagerEingang.kArtikel AS kArtikel,tArtikel.cArtNr AS Artikelnummer,tArtikelBeschreibung.cName AS Artikelname,tWarenLager.cName AS Lager,FORMAT(SUM(tWarenLagerEingang.fAnzahl) - SUM(ISNULL(Warenausgang.fAnzahl, 0.0)),'#,0') AS Bestand, FORMAT((SUM(tWarenLagerEingang.fAnzahl *  " + strEK + @"  ) -SUM(ISNULL(Warenausgang.fAnzahl, 0.0) *   " + strEK + @"  )),'C') AS EKGesamt FROM dbo.tWarenLagerEingang JOIN dbo.tArtikel ON tWarenLagerEingang.kArtikel = tArtikel.kArtikel JOIN dbo.tSpracheUsed ON nStandard = 1 JOIN dbo.tArtikelBeschreibung ON tArtikel.kArtikel = tArtikelBeschreibung.kArtikel AND tSpracheUsed.kSprache = tArtikelBeschreibung.kSprache AND tArtikelBeschreibung.kPlattform = 1 JOIN dbo.tWarenLagerPlatz ON tWarenLagerEingang.kWarenLagerPlatz = tWarenLagerPlatz.kWarenLagerPlatz JOIN dbo.tWarenLager ON tWarenLagerPlatz.kWarenLager = tWarenLager.kWarenLager LEFT JOIN tWarengruppe ON tArtikel.kWarengruppe = tWarengruppe.kWarengruppe LEFT JOIN (SELECT SUM(ISNULL(tWarenLagerAusgang.fAnzahl, 0.0)) AS fAnzahl,tWarenLagerAusgang.kWarenLagerEingang FROM dbo.tWarenLagerAusgang WHERE ISNULL(tWarenLagerAusgang.dErstellt, GETDATE()) < @Stichtag GROUP BY tWarenLagerAusgang.kWarenLagerEingang ) AS Warenausgang ON tWarenLagerEingang.kWarenLagerEingang = Warenausgang.kWarenLagerEingang WHERE tWarenLagerEingang.dErstellt < @Stichtag " + strFilterWareGroup + strFilterWarehouse + @"GROUP BY    tWarenLagerEingang.kArtikel,tArtikel.cArtNr,tArtikelBeschreibung.cName,tWarenLager.cName HAVING SUM(tWarenLagerEingang.fAnzahl - ISNULL(Warenausgang.fAnzahl, 0.0)) > 0.0 /* Nur Bestände > 0.0 */ ORDER BY tArtikel.cArtNr;";
             }
             else
             {
