@@ -460,9 +460,9 @@ namespace Landeno
                 // The day is clamped to the chosen month's length, because new DateTime throws
                 // when the day does not exist in that month.
                 CurrentDate = new DateTime(CurrentDate.Year, ComboBoxMonat.SelectedIndex + 1, lastDay);
-                // This reads si.MpManager without a null check. It relies on an earlier
-                // RefreshDashboard having filled si.
-                if (si.MpManager.Count() > 0)
+                // si.MpManager is still null when no RefreshDashboard has filled si yet; the call
+                // below then loads the month.
+                if (si.MpManager != null && si.MpManager.Count() > 0)
                 {
                     if (SeriesCollection.Chart != null) { SeriesCollection.Clear(); }
 

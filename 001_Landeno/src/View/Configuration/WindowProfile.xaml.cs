@@ -26,10 +26,13 @@ namespace Landeno.View.Configuration
             dtSQLInstancen = SQLConnector.GetSQLInstances();
 
             CBSQLInstanz.ItemsSource = dtSQLInstancen.DefaultView;
-            // If no instance is found, the index is -1 and the row lookup below throws inside the
-            // constructor.
             CBSQLInstanz.SelectedIndex = (dtSQLInstancen.Rows.Count - 1);
             CBSQLInstanz.DisplayMemberPath = dtSQLInstancen.Columns[1].ColumnName;
+            // If no instance is found, the window opens with an empty list and no server.
+            if (CBSQLInstanz.SelectedIndex < 0)
+            {
+                return;
+            }
 
             DataRow drCurrentRow = dtSQLInstancen.Rows[CBSQLInstanz.SelectedIndex];
             TBSQLServer.Content = drCurrentRow.ItemArray[0].ToString();
@@ -51,33 +54,31 @@ namespace Landeno.View.Configuration
 
             foreach (var db in databases)
             {
-                // Only the first database in the list decides the outcome. It either matches
-                // "budabase", or every path below ends in a return.
+                // Every database is checked for "budabase"; only when none matches is the
+                // creation offered below.
                 if (db.Name == "budabase")
                 {
-                    // Yes skips this database and moves to the next; No leaves the method.
+                    // Creating a user is not offered here, so either answer ends the check.
                     if (MessageBox.Show("Datenbank existiert, soll ein neuer Benutzer erstellt werden?", "Neuer Benutzer?", MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.No)
                     {
-                        continue;
+                        return;
                     }
 
                     return;
 
                 }
+            }
 
-                if (MessageBox.Show("Keine Landeno-Datenbank gefunden. Soll eine angelegt werden?", "Datenbank erstellen?", MessageBoxButton.YesNo, MessageBoxImage.Exclamation) == MessageBoxResult.No)
-                {
-                    return;
-                }
-
-                // Creation errors are shown from LandenoDatabase.LastError; a successful creation
-                // gives no message.
-                if (!LandenoDatabase.Create())
-                {
-                    MessageBox.Show(LandenoDatabase.LastError, "Fehler", MessageBoxButton.OK, MessageBoxImage.Hand);
-                }
-
+            if (MessageBox.Show("Keine Landeno-Datenbank gefunden. Soll eine angelegt werden?", "Datenbank erstellen?", MessageBoxButton.YesNo, MessageBoxImage.Exclamation) == MessageBoxResult.No)
+            {
                 return;
+            }
+
+            // Creation errors are shown from LandenoDatabase.LastError; a successful creation
+            // gives no message.
+            if (!LandenoDatabase.Create())
+            {
+                MessageBox.Show(LandenoDatabase.LastError, "Fehler", MessageBoxButton.OK, MessageBoxImage.Hand);
             }
         }
     }

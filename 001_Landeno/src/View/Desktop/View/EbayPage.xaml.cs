@@ -75,14 +75,15 @@ namespace Landeno.View.Desktop.View
                 ConvertAydenDataTable oCSV = new ConvertAydenDataTable();
                 // FileType is taken from the shared CSV_Manager, so the conversion depends on the
                 // file that was imported last.
-                this.dtConverted = oCSV.GetDataTable(this.dt, this.csv.FileType, this.bShrink.IsChecked.Value);
+                DataTable dtResult = oCSV.GetDataTable(this.dt, this.csv.FileType, this.bShrink.IsChecked.Value);
                 // A null result is only logged; the grid and any earlier converted table stay as
                 // they were.
-                if (dtConverted == null)
+                if (dtResult == null)
                 {
                     Landeno.Utillities.Utilities.LogWrite.Error("AydenConvert: DataTable == NULL");
                     return;
                 }
+                this.dtConverted = dtResult;
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.Filter = "CSV Dateien (*.csv)|*.csv|Alle Dateien (*.*)|*.*";
                 saveFileDialog.FilterIndex = 1;

@@ -236,7 +236,8 @@ namespace Landeno.View.Desktop.View
             {
                 CostSettings.nEazyAktionTarif = 0;
                 CostSettings.fEazyAktionGrundgebuehr = 14.99;
-                CostSettings.fEazyAktionGebuehr = (CostSettings.fEazyAktionGrundgebuehr / CostSettings.nEazyAktionTarif);
+                // No article is included, so each one costs the surcharge.
+                CostSettings.fEazyAktionGebuehr = 0.15;
                 CostSettings.fEazyAktionGebuehrZuschlag = 0.15;
             }
         }

@@ -141,20 +141,19 @@ namespace Landeno.View.Desktop.View
                
 
                     // Scans all open orders for each article, so the cost is articles times
-                    // orders. If an article has several order rows, Zulauf shows only the last
-                    // one, while the incoming-goods option adds every row to the stock.
+                    // orders. If an article has several order rows, Zulauf adds them all up, as
+                    // the incoming-goods option adds every row to the stock.
                     foreach (DataRow drOrders in SQLClient.GetOpenOrdersDataTable().Rows)
                     {
                         if (drOrders["Artikel"].ToString() == dr["Artikelnummer"].ToString())
                         {
                             if (drOrders["Offene Menge"].ToString() != "")
                             {
-                                dr["Zulauf"] = Convert.ToInt32(drOrders["Offene Menge"]);
+                                dr["Zulauf"] = (dr["Zulauf"].ToString() == "" ? 0 : Convert.ToInt32(dr["Zulauf"])) + Convert.ToInt32(drOrders["Offene Menge"]);
                             }
-                            if (CheckBoxZulauf.IsChecked.Value)
+                            // An empty "Offene Menge" is skipped here as for Zulauf above.
+                            if (CheckBoxZulauf.IsChecked.Value && drOrders["Offene Menge"].ToString() != "")
                             {
-                                // An empty "Offene Menge" is skipped for Zulauf above but not
-                                // here; Convert.ToInt32 of an empty string throws.
                                 Bestand = Bestand + Convert.ToInt32(drOrders["Offene Menge"]);
                                 dr["Lagerbestand"] = Bestand;
                             }
@@ -164,18 +163,18 @@ namespace Landeno.View.Desktop.View
                     //Nullen ignorieren!
                     if (Bestand > 0 && Verkauf > 0)
                         Reichweite = Bestand / Verkauf * nBetrachtungszeitraum;
+                    else if (Verkauf > 0) Reichweite = 0;
                     else Reichweite = 999;
 
                     // Rows with no sales keep null in the coverage, average and date columns, so
-                    // the 999 fallback only shows when sales exist but stock is zero or less.
+                    // the 999 fallback never shows; sales with no stock left give 0 days.
                     if (Verkauf > 0)
                     {
                         dr["Reichweite"] = Math.Abs(Reichweite);
                         // Example: 90 sold over a 30-day period gives "3.00"; a 30-day period with
                         // 90 in stock gives coverage 90 / 90 * 30 = 30 days.
                         dr["Ø Absatz pro Tag"] = (Verkauf / nBetrachtungszeitraum).ToString("0.00");
-                        // The date is today plus the coverage in days. For the 999 fallback that
-                        // is about 2.7 years ahead.
+                        // The date is today plus the coverage in days.
                         dr["RW Datum"] = DateTime.Now.AddDays((double)Math.Abs(Reichweite)).ToShortDateString();
 
                     }

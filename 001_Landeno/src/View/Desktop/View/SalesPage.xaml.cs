@@ -244,8 +244,9 @@ namespace Landeno.View.Desktop.View
                 DashboardProperty.DcEbaysumme = umsatzEbay.ToString("0.##");
                 DashboardProperty.DcWebshopsumme = umsatzWeb.ToString("0.##");
 
-                // Each share is set only when its amount is positive. Otherwise the dashboard
-                // property keeps the value from an earlier run.
+                // Each share is set only when its amount is positive; otherwise it shows 0, not
+                // the value from an earlier run.
+                DashboardProperty.DcGesamtsummeRel = DashboardProperty.DcAmazonsummeRel = DashboardProperty.DcEbaysummeRel = DashboardProperty.DcWebshopsummeRel = "0";
                 if (umsatzgesamt > 0)
                 {
                     // The total divided by itself yields 100 whenever this guard holds.
@@ -253,18 +254,17 @@ namespace Landeno.View.Desktop.View
                 }
                 if (umsatzAmazon > 0)
                 {
-                    // The share is measured against the net total after credits, e.g. 45 / 180 *
-                    // 100 = 25. If that total is zero, the division throws and the outer handler
-                    // reports it.
-                    DashboardProperty.DcAmazonsummeRel = ((umsatzAmazon / umsatzgesamt * 100)).ToString("0.##");
+                    // The share is measured against the net sales before credits, e.g. 45 / 180 *
+                    // 100 = 25, so the channels add up to 100.
+                    DashboardProperty.DcAmazonsummeRel = ((umsatzAmazon / umsatzinklMWST * 100)).ToString("0.##");
                 }
                 if (umsatzEbay > 0)
                 {
-                    DashboardProperty.DcEbaysummeRel = ((umsatzEbay / umsatzgesamt * 100)).ToString("0.##");
+                    DashboardProperty.DcEbaysummeRel = ((umsatzEbay / umsatzinklMWST * 100)).ToString("0.##");
                 }
                 if (umsatzWeb > 0)
                 {
-                    DashboardProperty.DcWebshopsummeRel = ((umsatzWeb / umsatzgesamt * 100)).ToString("0.##");
+                    DashboardProperty.DcWebshopsummeRel = ((umsatzWeb / umsatzinklMWST * 100)).ToString("0.##");
                 }
 
                 Mouse.OverrideCursor = null;
