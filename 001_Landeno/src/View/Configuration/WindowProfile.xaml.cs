@@ -59,11 +59,7 @@ namespace Landeno.View.Configuration
                 if (db.Name == "budabase")
                 {
                     // Creating a user is not offered here, so either answer ends the check.
-                    if (MessageBox.Show("Datenbank existiert, soll ein neuer Benutzer erstellt werden?", "Neuer Benutzer?", MessageBoxButton.YesNo, MessageBoxImage.Exclamation) != MessageBoxResult.No)
-                    {
-                        return;
-                    }
-
+                    MessageBox.Show("Datenbank existiert, soll ein neuer Benutzer erstellt werden?", "Neuer Benutzer?", MessageBoxButton.YesNo, MessageBoxImage.Exclamation);
                     return;
 
                 }

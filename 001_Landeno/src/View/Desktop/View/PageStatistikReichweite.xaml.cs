@@ -147,15 +147,15 @@ namespace Landeno.View.Desktop.View
                     {
                         if (drOrders["Artikel"].ToString() == dr["Artikelnummer"].ToString())
                         {
+                            // An empty "Offene Menge" is skipped for Zulauf and for the stock.
                             if (drOrders["Offene Menge"].ToString() != "")
                             {
                                 dr["Zulauf"] = (dr["Zulauf"].ToString() == "" ? 0 : Convert.ToInt32(dr["Zulauf"])) + Convert.ToInt32(drOrders["Offene Menge"]);
-                            }
-                            // An empty "Offene Menge" is skipped here as for Zulauf above.
-                            if (CheckBoxZulauf.IsChecked.Value && drOrders["Offene Menge"].ToString() != "")
-                            {
-                                Bestand = Bestand + Convert.ToInt32(drOrders["Offene Menge"]);
-                                dr["Lagerbestand"] = Bestand;
+                                if (CheckBoxZulauf.IsChecked.Value)
+                                {
+                                    Bestand = Bestand + Convert.ToInt32(drOrders["Offene Menge"]);
+                                    dr["Lagerbestand"] = Bestand;
+                                }
                             }
 
                         }
